@@ -9,7 +9,6 @@ using System.Windows.Navigation;
 using System.Globalization;
 using System.Text.RegularExpressions;
 using ValvoRio.Utils;
-using WpfUILib.Language;
 
 
 namespace ValvoRio.Pages
@@ -113,7 +112,7 @@ namespace ValvoRio.Pages
 
             // For right-to-left cultures, both layouts are right-aligned and their text flows
             // right to left, whichever layout is shown.
-            if (LanguageHelper.IsBidirectionalText(CultureInfo.CurrentUICulture))
+            if (MultiLangHelper.IsBidirectionalText(CultureInfo.CurrentUICulture))
             {
                 DriverUpdateText_ASIX.HorizontalAlignment = HorizontalAlignment.Right;
                 DriverUpdateText_ASIX.FlowDirection = FlowDirection.RightToLeft;

@@ -1,5 +1,3 @@
-using WpfUILib.Language;
-
 namespace ValvoRio.Utils
 {
     /// <summary>
@@ -11,7 +9,7 @@ namespace ValvoRio.Utils
         public static string dockType = string.Empty;
         public static string ReplaceStringWithKey(string key)
         {
-            string localizedString = LanguageHelper.Instance.GetLocalizedString(key);
+            string localizedString = MultiLangHelper.GetResourceString(key);
 
             // Only these two exact names trigger a rewrite; any other value, including empty,
             // returns the localized text unchanged.

@@ -173,11 +173,12 @@ namespace ValvoRio
 
         private void WindowDpiChanged(object sender, DpiChangedEventArgs e)
         {
+            WindowLoaded(this, e);
         }
 
         private void DisplaySettingsChanged(object sender, EventArgs e)
         {
-
+            WindowLoaded(this, null);
         }
 
         private DockOsdType _osdType;

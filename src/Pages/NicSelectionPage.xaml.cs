@@ -68,10 +68,12 @@ namespace ValvoRio.Pages
             IniContent result = new IniContent();
             result.Add("Main", "Select", value.ToString());
 
-            // OpenOrCreate opens an existing file or creates a missing one.
+            // OpenOrCreate opens an existing file or creates a missing one; its old content is cut
+            // off so that no tail of a longer file is left behind.
             using (FileStream fs = File.Open(App.CurrentDirectory + "\\Status.txt", FileMode.OpenOrCreate))
             using (StreamWriter sw = new StreamWriter(fs, new UTF8Encoding(false)))
             {
+                fs.SetLength(0);
                 sw.Write(result);
             }
         }

@@ -87,7 +87,7 @@ namespace ValvoRio.Pages
 
                 // This writes to a Run inside ContentRoot_ASIX, which is collapsed and cleared on
                 // the next line, so it never shows.
-                DriverUpdateDescription_AXIS.Text = ReplaceStringHelper.ReplaceStringWithKey("str_simpro1_lan_driver_update_content");
+                DriverUpdateDescription_ASIX.Text = ReplaceStringHelper.ReplaceStringWithKey("str_simpro1_lan_driver_update_content");
 
                 ContentRoot_ASIX.Children.Clear();
             }
@@ -101,12 +101,12 @@ namespace ValvoRio.Pages
         {
             if (type == UpdateType.NetworkAdapter_ASIX)
             {
-                DriverUpdateDescription_AXIS.Text = ReplaceStringHelper.ReplaceStringWithKey("str_simpro1_lan_driver_update_content");
+                DriverUpdateDescription_ASIX.Text = ReplaceStringHelper.ReplaceStringWithKey("str_simpro1_lan_driver_update_content");
                 DriverUpdateDescription_SimPro2.Text = string.Empty;
             }
             else
             {
-                DriverUpdateDescription_AXIS.Text = string.Empty;
+                DriverUpdateDescription_ASIX.Text = string.Empty;
                 DriverUpdateDescription_SimPro2.Text = ReplaceStringHelper.ReplaceStringWithKey("str_firmware_and_driver_update_notification_content");
             }
 
